@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -87,7 +86,7 @@ namespace PerfectDose.Tests
 
                 save.PerformClick();
                 rig.Expect("#SAVE\r");
-                string[] records = Regex.Matches(rig.received, "\\{[^}]*\\}\r").Cast<Match>().Select(m => m.Value).ToArray();
+                string[] records = rig.Records();
                 Assert.Equal(8, records.Length);
                 for (int n = 1; n <= 8; n++)
                     Assert.Contains("{\"m_num\":" + n + ",", records[n - 1]);
@@ -178,7 +177,7 @@ namespace PerfectDose.Tests
 
                 save.PerformClick();
                 rig.Expect("#SAVE\r");
-                string[] records = Regex.Matches(rig.received, "\\{[^}]*\\}\r").Cast<Match>().Select(m => m.Value).ToArray();
+                string[] records = rig.Records();
                 Assert.Equal(20, records.Length);
                 for (int n = 0; n < 20; n++)
                     Assert.StartsWith("{\"e_num\":" + n + ",", records[n]);

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -85,6 +86,12 @@ namespace PerfectDose.Tests
         {
             if (!Pump(() => received.Contains(text), ms))
                 throw new Exception("not received: " + text + "\nreceived: " + received);
+        }
+
+        /// <summary>The records received, each with its '\r'.</summary>
+        public string[] Records()
+        {
+            return Regex.Matches(received, "\\{[^}]*\\}\r").Cast<Match>().Select(m => m.Value).ToArray();
         }
 
         public void Dispose()
