@@ -9,8 +9,6 @@ namespace PerfectDose
     /// </summary>
     public partial class event_control : UserControl
     {
-        private uint seconds_per_100ml = 0;
-
         public event EventHandler MotorChanged;
 
         public event_control()
@@ -33,11 +31,10 @@ namespace PerfectDose
         /// </summary>
         public void setLiquid(uint secondsPer100ml)
         {
-            seconds_per_100ml = secondsPer100ml;
-            if (seconds_per_100ml == 0)
+            if (secondsPer100ml == 0)
                 labelRunTime.Text = "";
             else
-                labelRunTime.Text = ((ulong)numericUpDownMl.Value * seconds_per_100ml / 100).ToString() + " Secs";
+                labelRunTime.Text = ((ulong)numericUpDownMl.Value * secondsPer100ml / 100).ToString() + " Secs";
         }
 
         public void loadFromEvent(EVENT e)

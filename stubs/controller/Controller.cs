@@ -153,9 +153,10 @@ namespace PerfectDose
                 }
 
                 DateTime now = clock();
-                if (now.ToString("yyyyMMddHHmm") == minute_fired)
+                string minute = now.ToString("yyyyMMddHHmm");
+                if (minute == minute_fired)
                     return;
-                minute_fired = now.ToString("yyyyMMddHHmm");
+                minute_fired = minute;
                 foreach (EVENT e in events)
                 {
                     int a = e.type / 10 - 1;
