@@ -357,8 +357,10 @@ namespace PerfectDose
                     FLAG_FirstConnect = 1;
 
                 }
-                catch
+                catch (Exception ex)
                 {
+                    checkBoxConnect.Checked = false;
+                    MessageBox.Show(ex.Message, "Connect");
                     return;
                 }
             }

@@ -57,7 +57,7 @@ namespace PerfectDose
                         res = -4;
                         string[] pair = fields[i].Split(':');
                         // Negative text wraps through the uint cast, e.g. "-1" gives 4294967295.
-                        calibration = (uint)Convert.ToInt32(pair[1]);
+                        calibration = (uint)Convert.ToInt64(pair[1]);
                     }
                     else if (fields[i].Contains("m_name"))
                     {

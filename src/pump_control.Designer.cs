@@ -74,7 +74,7 @@ namespace PerfectDose
             // 
             this.numericUpDownCalibration.Location = new System.Drawing.Point(308, 20);
             this.numericUpDownCalibration.Maximum = new decimal(new int[] {
-            2147483647,
+            -1,
             0,
             0,
             0});
