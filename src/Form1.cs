@@ -60,7 +60,7 @@ namespace PerfectDose
 
             int motorNumber = c.getMotorNumber();
             motorNumber--;
-            if (motorNumber >= 0 && motorNumber < 8)
+            if (motorNumber >= 0 && motorNumber < GUIPumpArray.Length)
             {
                 c.setMotorName(GUIPumpArray[motorNumber].getName());
                 c.setLiquid(GUIPumpArray[motorNumber].getSecondsPer100ml());
@@ -130,7 +130,7 @@ namespace PerfectDose
             GUIPumpArray[6] = pump_control7;
             GUIPumpArray[7] = pump_control8;
 
-            for(int a = 0; a < 8; a++)
+            for(int a = 0; a < GUIPumpArray.Length; a++)
             {
                 // Pumps are numbered 1 to 8 to match the device, while the array is 0-based.
                 GUIPumpArray[a].init(a + 1);
@@ -230,7 +230,7 @@ namespace PerfectDose
                 // example ">EVENT5" highlights row 5 pink until timerEventIndicater fires 3.5 s
                 // later.
                 int evNumber = Convert.ToInt16(commandIn.Substring(commandIn.IndexOf('T') + 1));
-                if (evNumber >= 20)
+                if (evNumber >= GUIEventArray.Length)
                     return;
                 
 
@@ -294,14 +294,14 @@ namespace PerfectDose
 
         private void processEventInfoIncoming(EVENT e)
         {
-            if (e.event_number < 20)
+            if (e.event_number < GUIEventArray.Length)
                 GUIEventArray[(int)e.event_number].loadFromEvent(e);
 
             // type / 10 gives the 1-based pump; for example type 34 is pump 3, index 2.
             int motorNum = e.type / 10;
             motorNum--;
 
-            if(motorNum >= 0 && motorNum < 8 && e.event_number < 20)
+            if(motorNum >= 0 && motorNum < GUIPumpArray.Length && e.event_number < GUIEventArray.Length)
             {
                 GUIEventArray[(int)e.event_number].setMotorName(GUIPumpArray[motorNum].getName());
             }
@@ -509,7 +509,7 @@ namespace PerfectDose
 
             // This is the same pattern with 20 lines, blocking for about 2 s.
             timer1.Stop();
-            for(int a = 0; a < 20; a++)
+            for(int a = 0; a < GUIEventArray.Length; a++)
             {
                
                 string out_line = GUIEventArray[a].toJSON(a);
@@ -544,7 +544,7 @@ namespace PerfectDose
 
         private void timerEventIndicater_Tick(object sender, EventArgs e)
         {
-            for (int a = 0; a < 20; a++)
+            for (int a = 0; a < GUIEventArray.Length; a++)
             {
                 GUIEventArray[a].BackColor = SystemColors.ControlLightLight;
             }
