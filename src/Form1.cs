@@ -295,7 +295,7 @@ namespace PerfectDose
         private void processEventInfoIncoming(EVENT e)
         {
             if (e.event_number < GUIEventArray.Length)
-                GUIEventArray[(int)e.event_number].loadFromEvent(e);
+                GUIEventArray[e.event_number].loadFromEvent(e);
 
             // type / 10 gives the 1-based pump; for example type 34 is pump 3, index 2.
             int motorNum = e.type / 10;
@@ -303,7 +303,7 @@ namespace PerfectDose
 
             if(motorNum >= 0 && motorNum < GUIPumpArray.Length && e.event_number < GUIEventArray.Length)
             {
-                GUIEventArray[(int)e.event_number].setMotorName(GUIPumpArray[motorNum].getName());
+                GUIEventArray[e.event_number].setMotorName(GUIPumpArray[motorNum].getName());
             }
             
 
